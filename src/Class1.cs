@@ -1,0 +1,52 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    /// <summary>
+    /// Empty base type for DrugSick.
+    /// </summary>
+    class Sick
+    {
+
+    }
+    class DrugSick : Sick
+    {
+        SqlConnection objConnecting = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
+        /// <summary>
+        /// Inserts one DrugSick row. All values arrive as strings, and SQL Server converts them to
+        /// the column types.
+        /// </summary>
+        public void AddSick(string SickMeliCodeV, string SickFNameV, string SickLNameV, string SickSexV, string SickYearV, string SickPolicyTypeV, string SickPolicyNumV, string AccessCodeDrugV, string SickNumDrugV)
+        {
+            try
+            {
+                SqlCommand cmdReg = new SqlCommand();
+                cmdReg.Connection = objConnecting;
+                cmdReg.CommandText = "insert into DrugSick (SickMeliCode,SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug) values(@SickMeliCode,@SickFName,@SickLName,@SickSex,@SickYear,@SickPolicyType,@SickPolicyNum,@AccessCodeDrug,@SickNumDrug)";
+
+                cmdReg.Parameters.AddWithValue("@SickMeliCode", SickMeliCodeV);
+                cmdReg.Parameters.AddWithValue("@SickFName", SickFNameV);
+                cmdReg.Parameters.AddWithValue("@SickLName", SickLNameV);
+                cmdReg.Parameters.AddWithValue("@SickSex", SickSexV);
+                cmdReg.Parameters.AddWithValue("@SickYear", SickYearV);
+                cmdReg.Parameters.AddWithValue("@SickPolicyType", SickPolicyTypeV);
+                cmdReg.Parameters.AddWithValue("@SickPolicyNum", SickPolicyNumV);
+                cmdReg.Parameters.AddWithValue("@AccessCodeDrug", AccessCodeDrugV);
+                cmdReg.Parameters.AddWithValue("@SickNumDrug", SickNumDrugV);
+
+                objConnecting.Open();
+                cmdReg.ExecuteNonQuery();
+                objConnecting.Close();
+                MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
+            }
+            catch
+            {
+                // Any exception ends here, whatever its cause, and is not rethrown, so the caller
+                // cannot tell whether the insert happened.
+                MessageBox.Show("شماره دسترسی تکراری است ", "خطا");
+            }
+
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+namespace WindowsFormsApplication1
+{
+    class Sell
+    {
+    }
+    class DrugSell:Sell
+    {
+        /// <summary>
+        /// Each instance holds its own connection, which is opened only for the insert.
+        /// </summary>
+        SqlConnection objConnect = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
+        /// <summary>
+        /// Every value arrives as a string. AddWithValue sends them as text, and SQL Server
+        /// converts them to the column types.
+        /// </summary>
+        public void AddSell(string DrugSellerV, string AccessCodeDrugV, string DrugTotalBuyV, string DrugFactorNumV, string DrugFactorDateV, string AccessCodeSellV,string DrugBuyAmountV)
+        {
+            try
+            {
+                SqlCommand objCommand = new SqlCommand();
+                objCommand.Connection = objConnect;
+                objCommand.CommandText = "INSERT INTO DrugSelling (DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,AccessCodeSell,DrugBuyAmount) VALUES(@DrugSeller,@AccessCodeDrug,@DrugTotalBuy,@DrugFactorNum,@DrugFactorDate,@AccessCodeSell,@DrugBuyAmount)";
+                objCommand.Parameters.AddWithValue("@DrugSeller", DrugSellerV);
+                objCommand.Parameters.AddWithValue("@AccessCodeDrug", AccessCodeDrugV);
+                objCommand.Parameters.AddWithValue("@DrugTotalBuy", DrugTotalBuyV);
+                objCommand.Parameters.AddWithValue("@DrugFactorNum", DrugFactorNumV);
+                objCommand.Parameters.AddWithValue("@DrugFactorDate", DrugFactorDateV);
+                objCommand.Parameters.AddWithValue("@AccessCodeSell", AccessCodeSellV);
+                objCommand.Parameters.AddWithValue("@DrugBuyAmount", DrugBuyAmountV);
+
+
+                objConnect.Open();
+                objCommand.ExecuteNonQuery();
+                objConnect.Close();
+                MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
+            }
+            catch
+            {
+
+                // Any exception from building or running the insert ends here, not only a
+                // duplicate access code.
+                MessageBox.Show("شماره دسترسی تکراری است ", "خطا");
+            }
+
+        }
+    }
+}
