@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void btnDrugdefinition_Click(object sender, EventArgs e)
+        {
+            FormDrugdefinition frm = new FormDrugdefinition();
+            frm.ShowDialog();
+        }
+
+        private void btnDrugSelling_Click(object sender, EventArgs e)
+        {
+            FormDrugSelling frm = new FormDrugSelling();
+            frm.ShowDialog();
+        }
+
+        private void btnSickAddBox_Click(object sender, EventArgs e)
+        {
+            FormSickAddBox frm = new FormSickAddBox();
+            frm.ShowDialog();
+        }
+
+        /// <summary>
+        /// FormUser stays hidden behind this window, so closing it ends the whole application.
+        /// </summary>
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WindowsFormsApplication1.Tests
+{
+    /// <summary>
+    /// Drives the forms as a user does: controls found by name, buttons clicked, and every modal
+    /// window that a click opens handed to the test (MessageBoxes are read and closed).
+    /// </summary>
+    static class Ui
+    {
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static void Type(Control form, string name, string text)
+        {
+            Find<Control>(form, name).Text = text;
+        }
+
+        /// <summary>
+        /// Clicks the button and returns the captions of the MessageBoxes it showed. A modal form
+        /// that the click opens goes to onForm, and is closed after it.
+        /// </summary>
+        public static List<string> Click(Control form, string button, Action<Form> onForm = null)
+        {
+            var captions = new List<string>();
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !seen.Contains(f)).ToList())
+                {
+                    seen.Add(open);
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        captions.Add(open.Text);
+                        open.Close();
+                    }
+                    else if (onForm != null)
+                    {
+                        timer.Stop();
+                        try { onForm(open); }
+                        finally { open.Close(); timer.Start(); }
+                    }
+                }
+            };
+            timer.Start();
+            try { Find<Button>(form, button).PerformClick(); }
+            finally { timer.Dispose(); }
+            return captions;
+        }
+    }
+}
