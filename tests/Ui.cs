@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -18,9 +20,19 @@ namespace WindowsFormsApplication1.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        public static string Text(Control form, string name)
+        {
+            return Find<Control>(form, name).Text;
+        }
+
         public static void Type(Control form, string name, string text)
         {
             Find<Control>(form, name).Text = text;
+        }
+
+        public static bool Enabled(Control form, string name)
+        {
+            return Find<Control>(form, name).Enabled;
         }
 
         /// <summary>
@@ -31,6 +43,7 @@ namespace WindowsFormsApplication1.Tests
         {
             var captions = new List<string>();
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            ExceptionDispatchInfo failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
@@ -41,19 +54,33 @@ namespace WindowsFormsApplication1.Tests
                     {
                         captions.Add(open.Text);
                         open.Close();
+                        continue;
                     }
-                    else if (onForm != null)
-                    {
-                        timer.Stop();
-                        try { onForm(open); }
-                        finally { open.Close(); timer.Start(); }
-                    }
+                    timer.Stop();
+                    try { if (onForm != null) onForm(open); }
+                    catch (Exception e) { failure = ExceptionDispatchInfo.Capture(e); }
+                    finally { open.Close(); timer.Start(); }
                 }
             };
             timer.Start();
             try { Find<Button>(form, button).PerformClick(); }
             finally { timer.Dispose(); }
+            if (failure != null) failure.Throw();
             return captions;
+        }
+
+        /// <summary>
+        /// Shows the main window as the login does and clicks one of its buttons; the form that
+        /// opens goes to body.
+        /// </summary>
+        public static void FromMain(string button, Action<Form> body)
+        {
+            var main = new Form1();
+            main.Show();
+            Form opened = null;
+            try { Click(main, button, form => body(opened = form)); }
+            finally { main.Dispose(); }
+            Assert.NotNull(opened);
         }
     }
 }

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class LoginTests
+    public class MainWindowTests
     {
         [Fact]
         public void RightPasswordOpensForm1AndClosingItEndsTheProgram()
@@ -37,6 +37,16 @@ namespace WindowsFormsApplication1.Tests
             Assert.Null(opened);
             Assert.True(login.Visible);
             login.Close();
+        }
+
+        [Theory]
+        [InlineData("btnDrugdefinition", typeof(FormDrugdefinition))]
+        [InlineData("btnDrugSelling", typeof(FormDrugSelling))]
+        [InlineData("btnSickAddBox", typeof(FormSickAddBox))]
+        public void EachButtonOpensItsForm(string button, System.Type form)
+        {
+            Db.Reset();
+            Ui.FromMain(button, opened => Assert.IsType(form, opened));
         }
     }
 }
