@@ -615,6 +615,11 @@ namespace WindowsFormsApplication1
             string aa = txtNumberDrug.Text;
             txtNumberDrug.Text = "";
             FillDataSetAndView();
+            // The view is moved to the typed drug, so the Stock read below is that drug's.
+            objDataView.Sort = "AccessCodeDrug";
+            int drugPosition = objDataView.Find(txtAccessCodeDrug.Text);
+            if (drugPosition != -1)
+                objCurrencyManager.Position = drugPosition;
             txtNumberDrug.DataBindings.Clear();
             txtNumberDrug.DataBindings.Add("Text", objDataView, "Stock");
             // This is the stock left after dispensing. For example, Stock 50 with 8 typed gives

@@ -1,0 +1,78 @@
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    public class PurchaseTests
+    {
+        const string Open = "btnDrugSelling";
+
+        static void Purchase(string code, string seller, string drug, int amount)
+        {
+            Db.Scalar("INSERT INTO DrugSelling (AccessCodeSell,DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) VALUES (@p0,@p1,@p2,1000,@p0,'1405/01/01',@p3)",
+                code, seller, drug, amount);
+        }
+
+        [Fact]
+        public void SavingAPurchaseAddsTheAmountToTheDrugsStock()
+        {
+            Db.Reset(("1", "Aspirin", 500, 80), ("2", "Codeine", 900, 150));
+            Purchase("S1", "پخش رازی", "1", 80);
+            Ui.FromMain(Open, form =>
+            {
+                Assert.False(Ui.Enabled(form, "btnsaveSell"));
+                Ui.Click(form, "btnNewDrug");
+                Ui.Type(form, "cmbSeller", "پخش البرز");
+                Ui.Type(form, "txtAccessCodeDrug", "2");
+                Ui.Type(form, "txtAmountBuy", "20");
+                Ui.Type(form, "txtTotalbuy", "18000");
+                Ui.Type(form, "txtFactorNum", "F7");
+                Ui.Type(form, "txtDate", "1405/02/10");
+                Ui.Type(form, "txtAccessCodeSell", "S2");
+                Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnsaveSell"));
+            });
+            Assert.Equal("پخش البرز|2|18000|F7|1405/02/10|20", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
+            Assert.Equal(170, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "2"));
+            Assert.Equal(80, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "1"));
+
+            Ui.FromMain(Open, form =>
+            {
+                Ui.Click(form, "btnNewDrug");
+                Ui.Type(form, "cmbSeller", "پخش البرز");
+                Ui.Type(form, "txtAccessCodeDrug", "2");
+                Ui.Type(form, "txtAmountBuy", "5");
+                Ui.Type(form, "txtTotalbuy", "4500");
+                Ui.Type(form, "txtFactorNum", "F8");
+                Ui.Type(form, "txtDate", "1405/02/11");
+                Ui.Type(form, "txtAccessCodeSell", "S1");
+                Assert.Equal("خطا", Ui.Click(form, "btnsaveSell")[0]);
+            });
+            Assert.Equal("پخش رازی|1|80", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S1"));
+        }
+
+        [Fact]
+        public void AFoundPurchaseIsWrittenBack()
+        {
+            Db.Reset(("1", "Aspirin", 500, 0));
+            Purchase("S1", "پخش رازی", "1", 80);
+            Purchase("S2", "پخش هجرت", "1", 30);
+            Ui.FromMain(Open, form =>
+            {
+                Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSell").SelectedIndex = 0;
+                Ui.Type(form, "txtSearchSell", "S9");
+                Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSell"));
+                Assert.False(Ui.Enabled(form, "btnUpdateSell"));
+
+                Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSell").SelectedIndex = 1;
+                Ui.Type(form, "txtSearchSell", "پخش هجرت");
+                Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSell"));
+                Assert.True(Ui.Enabled(form, "btnUpdateSell"));
+                Assert.Equal("S2", Ui.Text(form, "txtAccessCodeSell"));
+                Ui.Type(form, "txtAmountBuy", "35");
+                Ui.Type(form, "txtFactorNum", "F9");
+                Assert.Equal(new[] { "ویرایش" }, Ui.Click(form, "btnUpdateSell"));
+            });
+            Assert.Equal("F9|35", Db.Scalar("SELECT CONCAT_WS('|',DrugFactorNum,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
+            Assert.Equal("S1|80", Db.Scalar("SELECT CONCAT_WS('|',DrugFactorNum,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S1"));
+        }
+    }
+}
