@@ -45,8 +45,8 @@ namespace WindowsFormsApplication1.Tests
         {
             Db.Reset(("1", "Aspirin", 500, 100));
             foreach (var code in new[] { "0011111111", "0022222222" })
-                Db.Scalar("INSERT INTO DrugSick (SickMeliCode,SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug) VALUES (@p0,@p1,@p1,@p2,40,@p2,@p0,@p3,2)",
-                    code, "Ali " + code, "مرد", "1");
+                Db.Scalar("INSERT INTO DrugSick (SickMeliCode,SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug) VALUES (@p0,@p1,@p1,@p2,@p4,@p2,@p0,@p3,@p5)",
+                    code, "Ali " + code, "مرد", "1", 40, 2);
             Ui.FromMain(Open, form =>
             {
                 Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSick").SelectedIndex = 1;

@@ -8,8 +8,20 @@ namespace WindowsFormsApplication1.Tests
 
         static void Purchase(string code, string seller, string drug, int amount)
         {
-            Db.Scalar("INSERT INTO DrugSelling (AccessCodeSell,DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) VALUES (@p0,@p1,@p2,1000,@p0,'1405/01/01',@p3)",
+            Db.Scalar("INSERT INTO DrugSelling (AccessCodeSell,DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) VALUES (@p0,@p1,@p2,@p3,@p0,@p0,@p3)",
                 code, seller, drug, amount);
+        }
+
+        static void NewPurchase(System.Windows.Forms.Form form, string code, string drug, string amount)
+        {
+            Ui.Click(form, "btnNewDrug");
+            Ui.Type(form, "cmbSeller", "پخش البرز");
+            Ui.Type(form, "txtAccessCodeDrug", drug);
+            Ui.Type(form, "txtAmountBuy", amount);
+            Ui.Type(form, "txtTotalbuy", "18000");
+            Ui.Type(form, "txtFactorNum", "F-" + code);
+            Ui.Type(form, "txtDate", "1405/02/10");
+            Ui.Type(form, "txtAccessCodeSell", code);
         }
 
         [Fact]
@@ -20,30 +32,16 @@ namespace WindowsFormsApplication1.Tests
             Ui.FromMain(Open, form =>
             {
                 Assert.False(Ui.Enabled(form, "btnsaveSell"));
-                Ui.Click(form, "btnNewDrug");
-                Ui.Type(form, "cmbSeller", "پخش البرز");
-                Ui.Type(form, "txtAccessCodeDrug", "2");
-                Ui.Type(form, "txtAmountBuy", "20");
-                Ui.Type(form, "txtTotalbuy", "18000");
-                Ui.Type(form, "txtFactorNum", "F7");
-                Ui.Type(form, "txtDate", "1405/02/10");
-                Ui.Type(form, "txtAccessCodeSell", "S2");
+                NewPurchase(form, "S2", "2", "20");
                 Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnsaveSell"));
             });
-            Assert.Equal("پخش البرز|2|18000|F7|1405/02/10|20", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
+            Assert.Equal("پخش البرز|2|18000|F-S2|1405/02/10|20", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
             Assert.Equal(170, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "2"));
             Assert.Equal(80, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "1"));
 
             Ui.FromMain(Open, form =>
             {
-                Ui.Click(form, "btnNewDrug");
-                Ui.Type(form, "cmbSeller", "پخش البرز");
-                Ui.Type(form, "txtAccessCodeDrug", "2");
-                Ui.Type(form, "txtAmountBuy", "5");
-                Ui.Type(form, "txtTotalbuy", "4500");
-                Ui.Type(form, "txtFactorNum", "F8");
-                Ui.Type(form, "txtDate", "1405/02/11");
-                Ui.Type(form, "txtAccessCodeSell", "S1");
+                NewPurchase(form, "S1", "2", "5");
                 Assert.Equal("خطا", Ui.Click(form, "btnsaveSell")[0]);
             });
             Assert.Equal("پخش رازی|1|80", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S1"));
