@@ -22,6 +22,11 @@ namespace WindowsFormsApplication1.Tests
             }
         }
 
+        public static object Stock(string drug)
+        {
+            return Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", drug);
+        }
+
         /// <summary>Empties the three tables, then adds the given drugs.</summary>
         public static void Reset(params (string code, string latin, int price, int stock)[] drugs)
         {

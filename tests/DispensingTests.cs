@@ -30,14 +30,14 @@ namespace WindowsFormsApplication1.Tests
                 Dispense(form, "0012345678", "2", "8");
                 Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnSaveSick"));
                 Assert.False(Ui.Enabled(form, "btnSaveSick"));
-                Assert.Equal(42, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "2"));
+                Assert.Equal(42, Db.Stock("2"));
 
                 Dispense(form, "0087654321", "2", "42");
                 Assert.Equal(new[] { "داروخانه", "ذخیره سازی" }, Ui.Click(form, "btnSaveSick"));
             });
             Assert.Equal("مریم|احمدی|زن|34|تامین اجتماعی|P-0012345678|2|8", Db.Scalar("SELECT CONCAT_WS('|',SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug) FROM DrugSick WHERE SickMeliCode=@p0", "0012345678"));
-            Assert.Equal(0, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "2"));
-            Assert.Equal(100, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "1"));
+            Assert.Equal(0, Db.Stock("2"));
+            Assert.Equal(100, Db.Stock("1"));
         }
 
         [Fact]

@@ -36,8 +36,8 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnsaveSell"));
             });
             Assert.Equal("پخش البرز|2|18000|F-S2|1405/02/10|20", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
-            Assert.Equal(170, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "2"));
-            Assert.Equal(80, Db.Scalar("SELECT Stock FROM DrugDefinition WHERE AccessCodeDrug=@p0", "1"));
+            Assert.Equal(170, Db.Stock("2"));
+            Assert.Equal(80, Db.Stock("1"));
 
             Ui.FromMain(Open, form =>
             {
