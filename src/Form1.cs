@@ -14,18 +14,21 @@ namespace WindowsFormsApplication1
         {
             FormDrugdefinition frm = new FormDrugdefinition();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnDrugSelling_Click(object sender, EventArgs e)
         {
             FormDrugSelling frm = new FormDrugSelling();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnSickAddBox_Click(object sender, EventArgs e)
         {
             FormSickAddBox frm = new FormSickAddBox();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

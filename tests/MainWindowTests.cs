@@ -46,7 +46,9 @@ namespace WindowsFormsApplication1.Tests
         public void EachButtonOpensItsForm(string button, System.Type form)
         {
             Db.Reset();
-            Ui.FromMain(button, opened => Assert.IsType(form, opened));
+            Form shown = null;
+            Ui.FromMain(button, opened => Assert.IsType(form, shown = opened));
+            Assert.True(shown.IsDisposed);
         }
     }
 }
