@@ -85,9 +85,15 @@ namespace WindowsFormsApplication1
             cmdUpdate.Parameters.AddWithValue("@Stock",num );
             cmdUpdate.Parameters.AddWithValue("@AccesscodeDrug", txtAccessCodeDrug.Text);
             
-            objConnection.Open();
-            cmdUpdate.ExecuteNonQuery();
-            objConnection.Close();
+            try
+            {
+                objConnection.Open();
+                cmdUpdate.ExecuteNonQuery();
+            }
+            finally
+            {
+                objConnection.Close();
+            }
 
 
         
@@ -132,7 +138,9 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// AddSell must run before UpdateDrugDefinition, which reads txtAmountBuy and
-        /// txtAccessCodeDrug and then changes txtAmountBuy.
+        /// txtAccessCodeDrug and then changes txtAmountBuy. The stock changes only when the
+        /// purchase was saved; the reloaded view then holds it, and BindFielding puts txtAmountBuy
+        /// back on DrugBuyAmount.
         /// </summary>
         private void btnsaveSell_Click(object sender, EventArgs e)
         {
@@ -144,10 +152,19 @@ namespace WindowsFormsApplication1
             string accesscodeSell = txtAccessCodeSell.Text;
             string buyAmountSell = txtAmountBuy.Text;
 
-            
+            if (!int.TryParse(buyAmountSell, out _))
+            {
+                MessageBox.Show("میزان خرید باید عدد باشد", "خطا");
+                return;
+            }
 
-            sell.AddSell(sellerSell,  accesscodedrugSell,  totalbuySell,  factornumSell, dateSell,  accesscodeSell, buyAmountSell);
-            UpdateDrugDefinition();
+            if (sell.AddSell(sellerSell,  accesscodedrugSell,  totalbuySell,  factornumSell, dateSell,  accesscodeSell, buyAmountSell))
+            {
+                UpdateDrugDefinition();
+                FillDataSetAndViewing();
+                BindFielding();
+                btnsaveSell.Enabled = false;
+            }
 
         }
 
@@ -156,8 +173,8 @@ namespace WindowsFormsApplication1
         {
                 int recotdfounded;
                 // The case numbers follow the item order of cmbSearchSell in the designer. With no
-                // item selected, Sort keeps its previous value, and Find on a view with no Sort
-                // throws.
+                // item selected, Sort keeps its previous value; with none yet, the user is asked to
+                // choose a field.
                 switch (cmbSearchSell.SelectedIndex)
             {
                 case 0: objDataViewing.Sort = "AccessCodeSell";
@@ -182,7 +199,11 @@ namespace WindowsFormsApplication1
                     break;
 
             }
-                        
+                if (objDataViewing.Sort == "")
+                {
+                    MessageBox.Show("شرایط جستجو را انتخاب کنید", "جستجو");
+                    return;
+                }
                        
                 // Find matches the search text exactly against the sort column and returns -1 when
                 // no row matches.
@@ -212,30 +233,44 @@ namespace WindowsFormsApplication1
 
                 SqlCommand cmdUpdateSale = new SqlCommand();
                 old_position = objCurrencyManagering.Position;
+                string old_sort = objDataViewing.Sort;
 
 
                 cmdUpdateSale.Connection = objConnection;
-                cmdUpdateSale.CommandText = "UPDATE DrugSelling SET DrugSeller=@DrugSeller,AccessCodeDrug=@AccessCodeDrug,DrugTotalBuy=@DrugTotalBuy,DrugFactorNum=@DrugFactorNum,DrugFactorDate=@DrugFactorDate,AccessCodeSell=@AccessCodeSell,DrugBuyAmount=@DrugBuyAmount WHERE AccessCodeSell=@AccessCodeSell";
+                cmdUpdateSale.CommandText = "UPDATE DrugSelling SET DrugSeller=@DrugSeller,AccessCodeDrug=@AccessCodeDrug,DrugTotalBuy=@DrugTotalBuy,DrugFactorNum=@DrugFactorNum,DrugFactorDate=@DrugFactorDate,AccessCodeSell=@NewAccessCodeSell,DrugBuyAmount=@DrugBuyAmount WHERE AccessCodeSell=@AccessCodeSell";
                 cmdUpdateSale.CommandType = CommandType.Text;
 
                 cmdUpdateSale.Parameters.AddWithValue("@DrugSeller", cmbSeller.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@AccessCodeDrug", txtAccessCodeDrug.Text);
-                // The key comes from the current bound row rather than the text box, and it feeds
-                // both SET and WHERE.
-                cmdUpdateSale.Parameters.AddWithValue("@AccessCodeSell", this.BindingContext[objDataViewing, "AccessCodeSell"].Current); ;
+                // The key is the current row's code as it was loaded, and the text box gives its
+                // new value.
+                cmdUpdateSale.Parameters.AddWithValue("@AccessCodeSell", ((DataRowView)objCurrencyManagering.Current).Row["AccessCodeSell", DataRowVersion.Original]); ;
+                cmdUpdateSale.Parameters.AddWithValue("@NewAccessCodeSell", txtAccessCodeSell.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@DrugTotalBuy", txtTotalbuy.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@DrugFactorNum", txtFactorNum.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@DrugFactorDate", txtDate.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@DrugBuyAmount", txtAmountBuy.Text);
 
 
-                objConnection.Open();
-                cmdUpdateSale.ExecuteNonQuery();
-                objConnection.Close();
+                try
+                {
+                    objConnection.Open();
+                    cmdUpdateSale.ExecuteNonQuery();
+                }
+                catch (SqlException ex)
+                {
+                    MessageBox.Show(ex.Message, "خطا");
+                    return;
+                }
+                finally
+                {
+                    objConnection.Close();
+                }
 
-                // The reloaded view has no Sort, so old_position is an index into database order,
-                // not the sorted search order.
+                // The reloaded view gets the search's Sort back, so old_position points into the
+                // same order.
                 FillDataSetAndViewing();
+                objDataViewing.Sort = old_sort;
                 BindFielding();
                 objCurrencyManagering.Position = old_position;
 

@@ -13,9 +13,9 @@ namespace WindowsFormsApplication1
         SqlConnection objConnect = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
         /// <summary>
         /// Every value arrives as a string. AddWithValue sends them as text, and SQL Server
-        /// converts them to the column types.
+        /// converts them to the column types. Returns whether the purchase was saved.
         /// </summary>
-        public void AddSell(string DrugSellerV, string AccessCodeDrugV, string DrugTotalBuyV, string DrugFactorNumV, string DrugFactorDateV, string AccessCodeSellV,string DrugBuyAmountV)
+        public bool AddSell(string DrugSellerV, string AccessCodeDrugV, string DrugTotalBuyV, string DrugFactorNumV, string DrugFactorDateV, string AccessCodeSellV,string DrugBuyAmountV)
         {
             try
             {
@@ -33,17 +33,22 @@ namespace WindowsFormsApplication1
 
                 objConnect.Open();
                 objCommand.ExecuteNonQuery();
-                objConnect.Close();
                 MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
+                return true;
             }
-            catch
+            catch (SqlException ex) when (ex.Number == 2627)
             {
-
-                // Any exception from building or running the insert ends here, not only a
-                // duplicate access code.
                 MessageBox.Show("شماره دسترسی تکراری است ", "خطا");
             }
-
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "خطا");
+            }
+            finally
+            {
+                objConnect.Close();
+            }
+            return false;
         }
     }
 }

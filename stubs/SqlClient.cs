@@ -64,8 +64,29 @@ namespace System.Data.SqlClient
 
         public int ExecuteNonQuery()
         {
-            return command.ExecuteNonQuery();
+            try
+            {
+                return command.ExecuteNonQuery();
+            }
+            catch (MySqlException e)
+            {
+                throw new SqlException(e);
+            }
         }
+    }
+
+    /// <summary>
+    /// A refused command. Number is SQL Server's 2627 for a repeated primary key, which the program
+    /// tells apart, and MariaDB's own error number otherwise.
+    /// </summary>
+    public class SqlException : DbException
+    {
+        internal SqlException(MySqlException e) : base(e.Message, e)
+        {
+            Number = e.ErrorCode == MySqlErrorCode.DuplicateKeyEntry ? 2627 : e.Number;
+        }
+
+        public int Number { get; }
     }
 
     public class SqlDataAdapter

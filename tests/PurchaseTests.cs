@@ -34,6 +34,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.False(Ui.Enabled(form, "btnsaveSell"));
                 NewPurchase(form, "S2", "2", "20");
                 Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnsaveSell"));
+                Assert.False(Ui.Enabled(form, "btnsaveSell"));
             });
             Assert.Equal("پخش البرز|2|18000|F-S2|1405/02/10|20", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
             Assert.Equal(170, Db.Stock("2"));
@@ -45,6 +46,34 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("خطا", Ui.Click(form, "btnsaveSell")[0]);
             });
             Assert.Equal("پخش رازی|1|80", Db.Scalar("SELECT CONCAT_WS('|',DrugSeller,AccessCodeDrug,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S1"));
+            Assert.Equal(170, Db.Stock("2"));
+        }
+
+        [Fact]
+        public void ARefusedPurchaseSavesNothingAndTellsWhyAndTheNextIsSaved()
+        {
+            Db.Reset(("2", "Codeine", 900, 150));
+            Purchase("S1", "پخش رازی", "2", 80);
+            Ui.FromMain(Open, form =>
+            {
+                NewPurchase(form, "S2", "2", "");
+                Assert.Equal(new[] { "خطا" }, Ui.Click(form, "btnsaveSell"));
+                Assert.Equal(new[] { "میزان خرید باید عدد باشد" }, Ui.Texts);
+
+                NewPurchase(form, "S2", "2", "20");
+                Ui.Type(form, "txtTotalbuy", "");
+                Assert.Equal(new[] { "خطا" }, Ui.Click(form, "btnsaveSell"));
+                Assert.Contains("DrugTotalBuy", Ui.Texts[0]);
+
+                NewPurchase(form, "S1", "2", "20");
+                Assert.Equal(new[] { "خطا" }, Ui.Click(form, "btnsaveSell"));
+                Assert.Equal(new[] { "شماره دسترسی تکراری است " }, Ui.Texts);
+
+                NewPurchase(form, "S2", "2", "20");
+                Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnsaveSell"));
+            });
+            Assert.Equal(2L, Db.Scalar("SELECT COUNT(*) FROM DrugSelling"));
+            Assert.Equal(170, Db.Stock("2"));
         }
 
         [Fact]
@@ -55,6 +84,10 @@ namespace WindowsFormsApplication1.Tests
             Purchase("S2", "پخش هجرت", "1", 30);
             Ui.FromMain(Open, form =>
             {
+                Ui.Type(form, "txtSearchSell", "S2");
+                Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSell"));
+                Assert.Equal(new[] { "شرایط جستجو را انتخاب کنید" }, Ui.Texts);
+
                 Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSell").SelectedIndex = 0;
                 Ui.Type(form, "txtSearchSell", "S9");
                 Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSell"));
@@ -62,14 +95,19 @@ namespace WindowsFormsApplication1.Tests
 
                 Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSell").SelectedIndex = 1;
                 Ui.Type(form, "txtSearchSell", "پخش هجرت");
+                Ui.Click(form, "btnSearchSell");
+                NewPurchase(form, "S3", "1", "20");
+                Ui.Click(form, "btnsaveSell");
+
+                Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSell").SelectedIndex = 1;
+                Ui.Type(form, "txtSearchSell", "پخش هجرت");
                 Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSell"));
                 Assert.True(Ui.Enabled(form, "btnUpdateSell"));
                 Assert.Equal("S2", Ui.Text(form, "txtAccessCodeSell"));
-                Ui.Type(form, "txtAmountBuy", "35");
                 Ui.Type(form, "txtFactorNum", "F9");
                 Assert.Equal(new[] { "ویرایش" }, Ui.Click(form, "btnUpdateSell"));
             });
-            Assert.Equal("F9|35", Db.Scalar("SELECT CONCAT_WS('|',DrugFactorNum,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
+            Assert.Equal("F9|30", Db.Scalar("SELECT CONCAT_WS('|',DrugFactorNum,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S2"));
             Assert.Equal("S1|80", Db.Scalar("SELECT CONCAT_WS('|',DrugFactorNum,DrugBuyAmount) FROM DrugSelling WHERE AccessCodeSell=@p0", "S1"));
         }
     }

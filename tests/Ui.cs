@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
@@ -35,6 +36,9 @@ namespace WindowsFormsApplication1.Tests
             return Find<Control>(form, name).Enabled;
         }
 
+        /// <summary>The texts of the MessageBoxes that the latest Click showed.</summary>
+        public static List<string> Texts = new List<string>();
+
         /// <summary>
         /// Clicks the button and returns the captions of the MessageBoxes it showed. A modal form
         /// that the click opens goes to onForm, and is closed after it.
@@ -42,6 +46,7 @@ namespace WindowsFormsApplication1.Tests
         public static List<string> Click(Control form, string button, Action<Form> onForm = null)
         {
             var captions = new List<string>();
+            var texts = Texts = new List<string>();
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             ExceptionDispatchInfo failure = null;
             var timer = new Timer { Interval = 50 };
@@ -53,13 +58,14 @@ namespace WindowsFormsApplication1.Tests
                     if (open.GetType().Name == "MessageBoxForm")
                     {
                         captions.Add(open.Text);
+                        texts.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open));
                         open.Close();
                         continue;
                     }
                     timer.Stop();
                     try { if (onForm != null) onForm(open); }
                     catch (Exception e) { failure = ExceptionDispatchInfo.Capture(e); }
-                    finally { open.Close(); timer.Start(); }
+                    finally { open.Close(); if (failure != null) open.Dispose(); timer.Start(); }
                 }
             };
             timer.Start();
