@@ -13,9 +13,9 @@ namespace WindowsFormsApplication1
         SqlConnection objConnection = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
         /// <summary>
         /// Inserts one DrugDefinition row. Stock is not part of this insert; purchases saved in
-        /// FormDrugSelling add to it later.
+        /// FormDrugSelling add to it later. Returns whether the drug was saved.
         /// </summary>
-        public void AddDrug(string LatinDrugV, string ShortDrugV, string PersionDrugV, string AccessCodeDrugV, string ExchangeUnitV, string PriceV, string DrugFormV)
+        public bool AddDrug(string LatinDrugV, string ShortDrugV, string PersionDrugV, string AccessCodeDrugV, string ExchangeUnitV, string PriceV, string DrugFormV)
         {
             try
             {
@@ -33,16 +33,22 @@ namespace WindowsFormsApplication1
 
                 objConnection.Open();
                 cmdReg.ExecuteNonQuery();
-                objConnection.Close();
                 MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
+                return true;
             }
-            catch
+            catch (SqlException ex) when (ex.Number == 2627)
             {
-                // Every exception, whatever its cause, shows this duplicate-code message, and
-                // nothing is rethrown to the caller.
                 MessageBox.Show("شماره دسترسی تکراری است ", "خطا");
             }
-
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "خطا");
+            }
+            finally
+            {
+                objConnection.Close();
+            }
+            return false;
         }
       }
     

@@ -155,8 +155,8 @@ namespace WindowsFormsApplication1
         private void btnsearch_Click(object sender, EventArgs e)
         {
             // Find matches only on the Sort column, so the sort key is set first. With no field
-            // chosen, the sort from an earlier search stays in force. Sorting also reorders later
-            // navigation.
+            // chosen, the sort from an earlier search stays in force; with none yet, the user is
+            // asked to choose a field. Sorting also reorders later navigation.
             switch (cmbsearch.SelectedIndex)
             {
                 case 0: objDataView.Sort = "LatinDrug"; break;
@@ -167,6 +167,11 @@ namespace WindowsFormsApplication1
                 case 5: objDataView.Sort = "Price"; break;
                 case 6: objDataView.Sort = "DrugForm"; break;
 
+            }
+            if (objDataView.Sort == "")
+            {
+                MessageBox.Show("شرایط جستجو را انتخاب کنید", "جستجو");
+                return;
             }
             // Find returns an index into the same view the currency manager walks, so it can be
             // used directly as Position.
@@ -198,8 +203,14 @@ namespace WindowsFormsApplication1
             string Price = txtPrice.Text;
             Drugform = cmbDrugform.Text;
 
-            Drug.AddDrug(LatinDrug, ShortDrug, PersionDrug, AccessCodeDrug, ExchangeUnit, Price, Drugform);
-            btnok.Enabled = false;
+            // Once saved, save is off until the next new drug, and the view is reloaded with it.
+            if (Drug.AddDrug(LatinDrug, ShortDrug, PersionDrug, AccessCodeDrug, ExchangeUnit, Price, Drugform))
+            {
+                btnsave.Enabled = false;
+                FillDataSetAndView();
+                BindFields();
+                ShowPosition();
+            }
             
         }
 
@@ -209,11 +220,12 @@ namespace WindowsFormsApplication1
             int position;
             SqlCommand objCommand = new SqlCommand();
             // Refilling creates a new currency manager starting at row 0, so the position is saved
-            // here and restored after rebinding, as an index into the new unsorted view.
+            // here and restored after rebinding, in the search's sort order that the new view gets.
             position = objCurrencyManager.Position;
+            string sort = objDataView.Sort;
             objCommand.Connection = objConnection;
             objCommand.CommandText = "UPDATE DrugDefinition SET LatinDrug = @LatinDrug, ShortDrug = @ShortDrug ,PersionDrug=@PersionDrug ," +
-                    "AccessCodeDrug=@AccessCodeDrug ,ExchangeUnit=@ExchangeUnit ,Price=@Price , DrugForm=@DrugForm WHERE AccessCodeDrug = @AccessCodeDrug";     
+                    "AccessCodeDrug=@NewAccessCodeDrug ,ExchangeUnit=@ExchangeUnit ,Price=@Price , DrugForm=@DrugForm WHERE AccessCodeDrug = @AccessCodeDrug";     
             
             objCommand.CommandType = CommandType.Text;
 
@@ -223,14 +235,25 @@ namespace WindowsFormsApplication1
             objCommand.Parameters.AddWithValue("@ExchangeUnit", cmbDrugExchange.Text);
             objCommand.Parameters.AddWithValue("@Price", txtPrice.Text);
             objCommand.Parameters.AddWithValue("@DrugForm", cmbDrugform.Text);
-            // The key comes from the current data row, not from the access code text box.
-            objCommand.Parameters.AddWithValue("@AccesscodeDrug", this.BindingContext[objDataView, "AccessCodeDrug"].Current);
-            objConnection.Open();
-            objCommand.ExecuteNonQuery();
-
-
-            objConnection.Close();
+            // The key is the current row's code as it was loaded; the text box gives its new value.
+            objCommand.Parameters.AddWithValue("@AccesscodeDrug", ((DataRowView)objCurrencyManager.Current).Row["AccessCodeDrug", DataRowVersion.Original]);
+            objCommand.Parameters.AddWithValue("@NewAccessCodeDrug", txtAccesscodedrug.Text);
+            try
+            {
+                objConnection.Open();
+                objCommand.ExecuteNonQuery();
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message, "خطا");
+                return;
+            }
+            finally
+            {
+                objConnection.Close();
+            }
             FillDataSetAndView();
+            objDataView.Sort = sort;
             BindFields();
             objCurrencyManager.Position = position;
             ShowPosition();
