@@ -15,9 +15,9 @@ namespace WindowsFormsApplication1
         SqlConnection objConnecting = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
         /// <summary>
         /// Inserts one DrugSick row. All values arrive as strings, and SQL Server converts them to
-        /// the column types.
+        /// the column types. Returns whether the row was saved.
         /// </summary>
-        public void AddSick(string SickMeliCodeV, string SickFNameV, string SickLNameV, string SickSexV, string SickYearV, string SickPolicyTypeV, string SickPolicyNumV, string AccessCodeDrugV, string SickNumDrugV)
+        public bool AddSick(string SickMeliCodeV, string SickFNameV, string SickLNameV, string SickSexV, string SickYearV, string SickPolicyTypeV, string SickPolicyNumV, string AccessCodeDrugV, string SickNumDrugV)
         {
             try
             {
@@ -37,16 +37,22 @@ namespace WindowsFormsApplication1
 
                 objConnecting.Open();
                 cmdReg.ExecuteNonQuery();
-                objConnecting.Close();
                 MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
+                return true;
             }
-            catch
+            catch (SqlException ex) when (ex.Number == 2627)
             {
-                // Any exception ends here, whatever its cause, and is not rethrown, so the caller
-                // cannot tell whether the insert happened.
                 MessageBox.Show("شماره دسترسی تکراری است ", "خطا");
             }
-
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "خطا");
+            }
+            finally
+            {
+                objConnecting.Close();
+            }
+            return false;
         }
     }
 }

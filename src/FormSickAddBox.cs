@@ -492,8 +492,21 @@ namespace WindowsFormsApplication1
             string AccesscodeDrug = txtAccessCodeDrug.Text;
             string SickNumDrug = txtNumberDrug.Text;
 
-            UpdateDrugDefinition();
-            sick.AddSick(SickMeliCode, SickFName, SickLName, SickSex, SickYear, SickPolicyType, SickPolicyNum, AccesscodeDrug, SickNumDrug);
+            if (!int.TryParse(SickNumDrug, out _))
+            {
+                MessageBox.Show("تعداد دارو باید عدد باشد", "خطا");
+                return;
+            }
+
+            // A quantity over the stock is refused, and then nothing changes. A saved row is
+            // shown in the reloaded view.
+            if (!UpdateDrugDefinition())
+                return;
+            if (sick.AddSick(SickMeliCode, SickFName, SickLName, SickSex, SickYear, SickPolicyType, SickPolicyNum, AccesscodeDrug, SickNumDrug))
+            {
+                FillDataSetAndViewing();
+                BindFielding();
+            }
 
             // Each save also reduces stock, so saving is turned off until New is pressed again.
             btnSaveSick.Enabled = false;
@@ -529,7 +542,12 @@ namespace WindowsFormsApplication1
             }
             int intIndex = -1;
             // Find searches only the Sort column, so the criterion must be applied first. With
-            // nothing selected, the earlier Sort stays in effect.
+            // nothing selected, the earlier Sort stays in effect; with none yet, one is asked for.
+            if (objDataViewing.Sort == "")
+            {
+                MessageBox.Show("شرایط جستجو را وارد کنید", "جستجو");
+                return;
+            }
             intIndex = objDataViewing.Find(txtSearchSick.Text);
             if (intIndex == -1)
             {
@@ -558,11 +576,13 @@ namespace WindowsFormsApplication1
             // The position is saved before the view is rebuilt, because the new CurrencyManager
             // resets to the first row.
             intPosittion = objCurrencyManagering.Position;
+            string sort = objDataViewing.Sort;
+            object meliCode = ((DataRowView)objCurrencyManagering.Current).Row["SickMeliCode", DataRowVersion.Original];
             
             objCommand.Connection = objConnecting;
-            // The national code is both set and used in WHERE, so the row changed is the one whose
-            // code equals the text box.
-            objCommand.CommandText = "UPDATE DrugSick SET SickMeliCode=@SickMeliCode" +
+            // The row changed is the one whose national code was loaded, and the text box gives
+            // its new code.
+            objCommand.CommandText = "UPDATE DrugSick SET SickMeliCode=@NewSickMeliCode" +
                                   " ,SickFName=@SickFName" +
                                   ",SickLName=@SickLName" +
                                   ",SickSex=@SickSex" +
@@ -578,7 +598,8 @@ namespace WindowsFormsApplication1
             // used as parameters.
             FillDataSetAndViewing();
 
-            objCommand.Parameters.AddWithValue("@SickMeliCode", txtMeliCode.Text);
+            objCommand.Parameters.AddWithValue("@SickMeliCode", meliCode);
+            objCommand.Parameters.AddWithValue("@NewSickMeliCode", txtMeliCode.Text);
             objCommand.Parameters.AddWithValue("@SickFname", txtNameSick.Text);
             objCommand.Parameters.AddWithValue("@SickLname", txtFamilSick.Text);
             objCommand.Parameters.AddWithValue("@SickSex", cmbSickType.Text);
@@ -589,18 +610,31 @@ namespace WindowsFormsApplication1
             objCommand.Parameters.AddWithValue("@SickNumDrug", txtNumberDrug.Text);
 
 
-            objConnecting.Open();
-            objCommand.ExecuteNonQuery();
-            objConnecting.Close();
-            // The view is reloaded and rebound so the form shows what the database now holds.
+            try
+            {
+                objConnecting.Open();
+                objCommand.ExecuteNonQuery();
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message, "خطا");
+                return;
+            }
+            finally
+            {
+                objConnecting.Close();
+            }
+            // The view is reloaded, with the search's Sort, and rebound so the form shows what the
+            // database now holds.
             FillDataSetAndViewing();
+            objDataViewing.Sort = sort;
             BindFielding();
             objCurrencyManagering.Position = intPosittion;
             MessageBox.Show("مشخصات  رکورد به هنگام سازی شد", "ویرایش");
        
         }
 
-        public void UpdateDrugDefinition()
+        public bool UpdateDrugDefinition()
         {
             SqlCommand objCommandDraming = new SqlCommand();
 
@@ -623,25 +657,37 @@ namespace WindowsFormsApplication1
             txtNumberDrug.DataBindings.Clear();
             txtNumberDrug.DataBindings.Add("Text", objDataView, "Stock");
             // This is the stock left after dispensing. For example, Stock 50 with 8 typed gives
-            // 42, which is written back. int.Parse throws if either text is empty or not a number.
-            int Inventose = int.Parse(txtNumberDrug.Text) - int.Parse(aa);
+            // 42, which is written back. A drug that is not there has no stock.
+            int Inventose = (drugPosition == -1 ? 0 : int.Parse(txtNumberDrug.Text)) - int.Parse(aa);
                 // Zero or less means the amount meets or exceeds stock, so the box is set to 0 and
-                // staff are warned.
+                // staff are warned. Less than zero is not dispensed.
                 if (Inventose <= 0)
                 {
                     txtNumberDrug.Text = "0";
                     MessageBox.Show("دارویی با این شماره دسترسی در دپارتمان داروخانه موجودی ندارد", "داروخانه");
 
                 }
-                // The typed quantity is put back into the box after the stock read.
+                // The typed quantity is put back into the box, bound again to the patient view,
+                // after the stock read.
+                txtNumberDrug.DataBindings.Clear();
+                txtNumberDrug.DataBindings.Add("Text", objDataViewing, "SickNumDrug");
                 txtNumberDrug.Text = aa;
+                if (Inventose < 0)
+                    return false;
 
                 objCommandDraming.Parameters.AddWithValue("@Stock", Inventose);
                 objCommandDraming.Parameters.AddWithValue("@AccesscodeDrug", txtAccessCodeDrug.Text);     
 
-            objConnection.Open();
-            objCommandDraming.ExecuteNonQuery();
-            objConnection.Close();
+            try
+            {
+                objConnection.Open();
+                objCommandDraming.ExecuteNonQuery();
+            }
+            finally
+            {
+                objConnection.Close();
+            }
+            return true;
         }
         void FillDataSetAndView()
         {

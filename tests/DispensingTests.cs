@@ -32,12 +32,19 @@ namespace WindowsFormsApplication1.Tests
                 Assert.False(Ui.Enabled(form, "btnSaveSick"));
                 Assert.Equal(42, Db.Stock("2"));
 
+                Dispense(form, "0087654321", "2", "");
+                Assert.Equal(new[] { "خطا" }, Ui.Click(form, "btnSaveSick"));
+                Assert.Equal(new[] { "تعداد دارو باید عدد باشد" }, Ui.Texts);
+                Dispense(form, "0087654321", "2", "50");
+                Assert.Equal(new[] { "داروخانه" }, Ui.Click(form, "btnSaveSick"));
+                Assert.Equal(42, Db.Stock("2"));
                 Dispense(form, "0087654321", "2", "42");
                 Assert.Equal(new[] { "داروخانه", "ذخیره سازی" }, Ui.Click(form, "btnSaveSick"));
             });
             Assert.Equal("مریم|احمدی|زن|34|تامین اجتماعی|P-0012345678|2|8", Db.Scalar("SELECT CONCAT_WS('|',SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug) FROM DrugSick WHERE SickMeliCode=@p0", "0012345678"));
             Assert.Equal(0, Db.Stock("2"));
             Assert.Equal(100, Db.Stock("1"));
+            Assert.Equal(2L, Db.Scalar("SELECT COUNT(*) FROM DrugSick"));
         }
 
         [Fact]
@@ -49,17 +56,28 @@ namespace WindowsFormsApplication1.Tests
                     code, "Ali " + code, "مرد", "1", 40, 2);
             Ui.FromMain(Open, form =>
             {
-                Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSick").SelectedIndex = 1;
                 Ui.Type(form, "txtSearchSick", "Ali 0022222222");
                 Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSick"));
+                Assert.Equal(new[] { "شرایط جستجو را وارد کنید" }, Ui.Texts);
+                Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSick").SelectedIndex = 1;
+                Ui.Type(form, "txtSearchSick", "Ali 0011111111");
+                Ui.Click(form, "btnSearchSick");
+                Dispense(form, "0022222222", "1", "5");
+                Assert.Equal(new[] { "خطا" }, Ui.Click(form, "btnSaveSick"));
+                Dispense(form, "0033333333", "1", "5");
+                Assert.Equal(new[] { "ذخیره سازی" }, Ui.Click(form, "btnSaveSick"));
+
+                Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbSearchSick").SelectedIndex = 1;
+                Ui.Type(form, "txtSearchSick", "Ali 0011111111");
+                Assert.Equal(new[] { "جستجو" }, Ui.Click(form, "btnSearchSick"));
                 Assert.True(Ui.Enabled(form, "btnUpdteSick"));
-                Assert.Equal("0022222222", Ui.Text(form, "txtMeliCode"));
+                Assert.Equal("0011111111", Ui.Text(form, "txtMeliCode"));
                 Ui.Type(form, "txtFamilSick", "رضایی");
                 Ui.Type(form, "txtSickYear", "41");
                 Assert.Equal(new[] { "ویرایش" }, Ui.Click(form, "btnUpdteSick"));
             });
-            Assert.Equal("رضایی|41", Db.Scalar("SELECT CONCAT_WS('|',SickLName,SickYear) FROM DrugSick WHERE SickMeliCode=@p0", "0022222222"));
-            Assert.Equal("Ali 0011111111|40", Db.Scalar("SELECT CONCAT_WS('|',SickLName,SickYear) FROM DrugSick WHERE SickMeliCode=@p0", "0011111111"));
+            Assert.Equal("رضایی|41|2", Db.Scalar("SELECT CONCAT_WS('|',SickLName,SickYear,SickNumDrug) FROM DrugSick WHERE SickMeliCode=@p0", "0011111111"));
+            Assert.Equal("Ali 0022222222|40", Db.Scalar("SELECT CONCAT_WS('|',SickLName,SickYear) FROM DrugSick WHERE SickMeliCode=@p0", "0022222222"));
         }
     }
 }
