@@ -166,7 +166,7 @@ namespace WindowsFormsApplication1
             this.btnNewDrug.TabIndex = 12;
             this.btnNewDrug.Text = "خرید جدید";
             this.btnNewDrug.UseVisualStyleBackColor = true;
-            this.btnNewDrug.Click += new System.EventHandler(this.button1_Click);
+            this.btnNewDrug.Click += new System.EventHandler(this.btnNewDrug_Click);
             // 
             // label1
             // 
@@ -303,23 +303,23 @@ namespace WindowsFormsApplication1
 
         #endregion
 
-        private System.Data.SqlClient.SqlConnection objConnect;
-        private System.Data.SqlClient.SqlDataAdapter objDataAdapt;
-        private System.Data.DataSet objDataSeting;
-        private System.Data.DataView objDataViewing;
-        private System.Windows.Forms.CurrencyManager objCurrencyManagering;
+        private System.Data.SqlClient.SqlConnection objSellConnection;
+        private System.Data.SqlClient.SqlDataAdapter objSellDataAdapter;
+        private System.Data.DataSet objSellDataSet;
+        private System.Data.DataView objSellDataView;
+        private System.Windows.Forms.CurrencyManager objSellCurrencyManager;
 
-        private void FillDataSetAndViewing()
+        private void FillSellDataSetAndView()
         {
-            objDataSeting = new System.Data.DataSet();
-              objDataAdapt.Fill(objDataSeting, "DrugSelling");
-              objDataViewing = new System.Data.DataView(
-                  objDataSeting.Tables["DrugSelling"]);
-              objCurrencyManagering = (System.Windows.Forms.CurrencyManager)
-                  this.BindingContext[objDataViewing];
+            objSellDataSet = new System.Data.DataSet();
+              objSellDataAdapter.Fill(objSellDataSet, "DrugSelling");
+              objSellDataView = new System.Data.DataView(
+                  objSellDataSet.Tables["DrugSelling"]);
+              objSellCurrencyManager = (System.Windows.Forms.CurrencyManager)
+                  this.BindingContext[objSellDataView];
          }
 
-        private void BindFielding()
+        private void BindSellFields()
          {
              cmbSeller.DataBindings.Clear();
              txtAccessCodeDrug.DataBindings.Clear();
@@ -329,13 +329,13 @@ namespace WindowsFormsApplication1
              txtTotalbuy.DataBindings.Clear();
              txtAccessCodeSell.DataBindings.Clear();
 
-            cmbSeller.DataBindings.Add("Text", objDataViewing, "DrugSeller");
-            txtAccessCodeDrug.DataBindings.Add("Text", objDataViewing, "AccessCodeDrug");
-            txtTotalbuy.DataBindings.Add("Text", objDataViewing, "DrugTotalBuy");
-            txtFactorNum.DataBindings.Add("Text", objDataViewing, "DrugFactorNum");
-            txtDate.DataBindings.Add("Text", objDataViewing, "DrugFactorDate");
-            txtAmountBuy.DataBindings.Add("Text", objDataViewing, "DrugBuyAmount");
-            txtAccessCodeSell.DataBindings.Add("Text", objDataViewing, "AccessCodeSell");
+            cmbSeller.DataBindings.Add("Text", objSellDataView, "DrugSeller");
+            txtAccessCodeDrug.DataBindings.Add("Text", objSellDataView, "AccessCodeDrug");
+            txtTotalbuy.DataBindings.Add("Text", objSellDataView, "DrugTotalBuy");
+            txtFactorNum.DataBindings.Add("Text", objSellDataView, "DrugFactorNum");
+            txtDate.DataBindings.Add("Text", objSellDataView, "DrugFactorDate");
+            txtAmountBuy.DataBindings.Add("Text", objSellDataView, "DrugBuyAmount");
+            txtAccessCodeSell.DataBindings.Add("Text", objSellDataView, "AccessCodeSell");
 
          }
 

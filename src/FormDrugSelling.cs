@@ -8,9 +8,8 @@ namespace WindowsFormsApplication1
 {
     public partial class FormDrugSelling : Form
     {
-        private const string _ComandText = "SELECT DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,AccessCodeSell,DrugBuyAmount FROM DrugSelling";
         /// <summary>
-        /// The column list must include every column that BindFielding binds (DrugSeller,
+        /// The column list must include every column that BindSellFields binds (DrugSeller,
         /// AccessCodeDrug, DrugTotalBuy, DrugFactorNum, DrugFactorDate, DrugBuyAmount,
         /// AccessCodeSell), or adding those bindings throws.
         /// </summary>
@@ -24,14 +23,14 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// The adapters are built before InitializeComponent so they already exist when the Load
-        /// handler fills the purchase view. objConnect serves DrugSelling reads, and objConnection
-        /// serves DrugDefinition reads and both UPDATE commands.
+        /// handler fills the purchase view. objSellConnection serves DrugSelling reads, and
+        /// objConnection serves DrugDefinition reads and both UPDATE commands.
         /// </summary>
         public FormDrugSelling()
         {
 
-            objConnect = new SqlConnection(_ConnectionString);
-            objDataAdapt = new SqlDataAdapter(_CommandText, objConnect);
+            objSellConnection = new SqlConnection(_ConnectionString);
+            objSellDataAdapter = new SqlDataAdapter(_CommandText, objSellConnection);
             objConnection = new SqlConnection(_ConnectionString);
             // AccessCodeDrug is needed here for the sort and Find in UpdateDrugDefinition, and
             // Stock is needed for the temporary binding that reads the current stock.
@@ -41,7 +40,7 @@ namespace WindowsFormsApplication1
         }
 
         DrugSell sell = new DrugSell();
-        private void button1_Click(object sender, EventArgs e)
+        private void btnNewDrug_Click(object sender, EventArgs e)
         {
             Cleantxt();
             btnsaveSell.Enabled = true;
@@ -70,7 +69,7 @@ namespace WindowsFormsApplication1
                 objCurrencyManager.Position = drugPosition;
             
             // From here on, txtAmountBuy shows Stock from the DrugDefinition view until
-            // BindFielding runs again.
+            // BindSellFields runs again.
             txtAmountBuy.DataBindings.Clear();
             txtAmountBuy.DataBindings.Add("Text",objDataView, "Stock");
             
@@ -131,15 +130,15 @@ namespace WindowsFormsApplication1
         {
             btnsaveSell.Enabled = false;
             
-            FillDataSetAndViewing();
-            BindFielding();
+            FillSellDataSetAndView();
+            BindSellFields();
             btnUpdateSell.Enabled = false;
         }
 
         /// <summary>
         /// AddSell must run before UpdateDrugDefinition, which reads txtAmountBuy and
         /// txtAccessCodeDrug and then changes txtAmountBuy. The stock changes only when the
-        /// purchase was saved; the reloaded view then holds it, and BindFielding puts txtAmountBuy
+        /// purchase was saved; the reloaded view then holds it, and BindSellFields puts txtAmountBuy
         /// back on DrugBuyAmount.
         /// </summary>
         private void btnsaveSell_Click(object sender, EventArgs e)
@@ -161,8 +160,8 @@ namespace WindowsFormsApplication1
             if (sell.AddSell(sellerSell,  accesscodedrugSell,  totalbuySell,  factornumSell, dateSell,  accesscodeSell, buyAmountSell))
             {
                 UpdateDrugDefinition();
-                FillDataSetAndViewing();
-                BindFielding();
+                FillSellDataSetAndView();
+                BindSellFields();
                 btnsaveSell.Enabled = false;
             }
 
@@ -171,35 +170,35 @@ namespace WindowsFormsApplication1
         //آمادگی انجام عمل جستجو و به روز رسانی اطلاعات و رکورد جستجو شده
         private void btnSearchSell_Click(object sender, EventArgs e)
         {
-                int recotdfounded;
+                int recordFound;
                 // The case numbers follow the item order of cmbSearchSell in the designer. With no
                 // item selected, Sort keeps its previous value; with none yet, the user is asked to
                 // choose a field.
                 switch (cmbSearchSell.SelectedIndex)
             {
-                case 0: objDataViewing.Sort = "AccessCodeSell";
+                case 0: objSellDataView.Sort = "AccessCodeSell";
                     break;
                 
-                case 1: objDataViewing.Sort = "DrugSeller";
+                case 1: objSellDataView.Sort = "DrugSeller";
                     break;
                 
-                case 2: objDataViewing.Sort = "AccessCodeDrug";
+                case 2: objSellDataView.Sort = "AccessCodeDrug";
                     break;
 
-                case 3: objDataViewing.Sort = "DrugBuyAmount";
+                case 3: objSellDataView.Sort = "DrugBuyAmount";
                     break;
 
-                case 4: objDataViewing.Sort = "DrugTotalBuy";
+                case 4: objSellDataView.Sort = "DrugTotalBuy";
                     break;
 
-                case 5: objDataViewing.Sort = "DrugFactorNum";
+                case 5: objSellDataView.Sort = "DrugFactorNum";
                     break;
 
-                case 6: objDataViewing.Sort = "DrugFactorDate";
+                case 6: objSellDataView.Sort = "DrugFactorDate";
                     break;
 
             }
-                if (objDataViewing.Sort == "")
+                if (objSellDataView.Sort == "")
                 {
                     MessageBox.Show("شرایط جستجو را انتخاب کنید", "جستجو");
                     return;
@@ -207,8 +206,8 @@ namespace WindowsFormsApplication1
                        
                 // Find matches the search text exactly against the sort column and returns -1 when
                 // no row matches.
-                recotdfounded = objDataViewing.Find(txtSearchSell.Text);
-                if (recotdfounded == -1)
+                recordFound = objSellDataView.Find(txtSearchSell.Text);
+                if (recordFound == -1)
                 {
                     System.Windows.Forms.MessageBox.Show("رکوردی با مشخصات فوق پیدا نشد", "جستجو");
 
@@ -216,7 +215,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     System.Windows.Forms.MessageBox.Show("رکورد مورد نطر پیدا شد", "جستجو");
-                    objCurrencyManagering.Position = recotdfounded;
+                    objSellCurrencyManager.Position = recordFound;
 
                     cmbSearchSell.Text = "";
                     txtSearchSell.Text = "";
@@ -232,8 +231,8 @@ namespace WindowsFormsApplication1
             int old_position;
 
                 SqlCommand cmdUpdateSale = new SqlCommand();
-                old_position = objCurrencyManagering.Position;
-                string old_sort = objDataViewing.Sort;
+                old_position = objSellCurrencyManager.Position;
+                string old_sort = objSellDataView.Sort;
 
 
                 cmdUpdateSale.Connection = objConnection;
@@ -244,7 +243,7 @@ namespace WindowsFormsApplication1
                 cmdUpdateSale.Parameters.AddWithValue("@AccessCodeDrug", txtAccessCodeDrug.Text);
                 // The key is the current row's code as it was loaded, and the text box gives its
                 // new value.
-                cmdUpdateSale.Parameters.AddWithValue("@AccessCodeSell", ((DataRowView)objCurrencyManagering.Current).Row["AccessCodeSell", DataRowVersion.Original]); ;
+                cmdUpdateSale.Parameters.AddWithValue("@AccessCodeSell", ((DataRowView)objSellCurrencyManager.Current).Row["AccessCodeSell", DataRowVersion.Original]);
                 cmdUpdateSale.Parameters.AddWithValue("@NewAccessCodeSell", txtAccessCodeSell.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@DrugTotalBuy", txtTotalbuy.Text);
                 cmdUpdateSale.Parameters.AddWithValue("@DrugFactorNum", txtFactorNum.Text);
@@ -269,10 +268,10 @@ namespace WindowsFormsApplication1
 
                 // The reloaded view gets the search's Sort back, so old_position points into the
                 // same order.
-                FillDataSetAndViewing();
-                objDataViewing.Sort = old_sort;
-                BindFielding();
-                objCurrencyManagering.Position = old_position;
+                FillSellDataSetAndView();
+                objSellDataView.Sort = old_sort;
+                BindSellFields();
+                objSellCurrencyManager.Position = old_position;
 
                 
                 MessageBox.Show("مشخصات  رکورد به هنگام سازی شد", "ویرایش");
