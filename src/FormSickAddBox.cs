@@ -13,35 +13,35 @@ namespace WindowsFormsApplication1
        DrugSick sick = new DrugSick();
 
        /// <summary>
-       /// Column names here must match the names used in BindFielding and the search sorts, since
+       /// Column names here must match the names used in BindSickFields and the search sorts, since
        /// binding and sorting go by name.
        /// </summary>
-       const string _CommandingText = "SELECT SickMeliCode,SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug FROM DrugSick";
-       const string _ConnectioningString = "server=(local);database=Drug;Integrated Security=True";
+       const string _CommandText = "SELECT SickMeliCode,SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug FROM DrugSick";
+       const string _ConnectionString = "server=(local);database=Drug;Integrated Security=True";
        /// <summary>
-       /// Fields ending in "-ing" serve the DrugSick patient table; the plain-named ones serve the
+       /// Fields named Sick serve the DrugSick patient table; the plain-named ones serve the
        /// DrugDefinition drug table. Each table has its own connection and adapter.
        /// </summary>
        SqlConnection objConnection;
-       SqlConnection objConnecting;
-       SqlDataAdapter objDataAdapting;
+       SqlConnection objSickConnection;
+       SqlDataAdapter objSickDataAdapter;
        SqlDataAdapter objDataAdapter;
 
        DataSet objDataSet;
-       DataSet objDataSeting;
-       DataView objDataViewing;
+       DataSet objSickDataSet;
+       DataView objSickDataView;
        DataView objDataView;
 
-       private CurrencyManager objCurrencyManagering;
+       private CurrencyManager objSickCurrencyManager;
        private CurrencyManager objCurrencyManager;
 
         public FormSickAddBox()
         {
 
-            objConnecting = new SqlConnection(_ConnectioningString);
-            objDataAdapting = new SqlDataAdapter(_CommandingText, objConnecting);
+            objSickConnection = new SqlConnection(_ConnectionString);
+            objSickDataAdapter = new SqlDataAdapter(_CommandText, objSickConnection);
 
-            objConnection = new SqlConnection(_ConnectioningString);
+            objConnection = new SqlConnection(_ConnectionString);
             objDataAdapter = new SqlDataAdapter("SELECT LatinDrug,ShortDrug,PersionDrug,AccessCodeDrug,ExchangeUnit,Price,Drugform,Stock FROM DrugDefinition", objConnection);
             InitializeComponent();
 
@@ -230,7 +230,7 @@ namespace WindowsFormsApplication1
             this.btnNewSick.TabIndex = 14;
             this.btnNewSick.Text = "بیمار جدید";
             this.btnNewSick.UseVisualStyleBackColor = true;
-            this.btnNewSick.Click += new System.EventHandler(this.button1_Click);
+            this.btnNewSick.Click += new System.EventHandler(this.btnNewSick_Click);
             // 
             // cmbSickType
             // 
@@ -402,25 +402,24 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Builds a fresh DataSet and view on every call, so any controls bound to the old view
-        /// keep showing it until BindFielding runs again.
+        /// keep showing it until BindSickFields runs again.
         /// </summary>
-        void FillDataSetAndViewing()
+        void FillSickDataSetAndView()
         {
 
-            objDataSeting = new DataSet();
-            objDataAdapting.Fill(objDataSeting, "DrugSick");
-            objDataViewing = new DataView();
-            objDataViewing = new DataView(objDataSeting.Tables["DrugSick"]);
+            objSickDataSet = new DataSet();
+            objSickDataAdapter.Fill(objSickDataSet, "DrugSick");
+            objSickDataView = new DataView(objSickDataSet.Tables["DrugSick"]);
             // The CurrencyManager comes from the new view, so its Position starts at the first
             // row.
-            objCurrencyManagering = (System.Windows.Forms.CurrencyManager)this.BindingContext[objDataViewing];
+            objSickCurrencyManager = (System.Windows.Forms.CurrencyManager)this.BindingContext[objSickDataView];
         }
 
         /// <summary>
         /// Bindings are cleared first because adding a second "Text" binding to the same control
         /// throws.
         /// </summary>
-        void BindFielding()
+        void BindSickFields()
         {
 
             txtMeliCode.DataBindings.Clear();
@@ -434,15 +433,15 @@ namespace WindowsFormsApplication1
             txtNumberDrug.DataBindings.Clear();
 
 
-            txtMeliCode.DataBindings.Add("Text", objDataViewing, "SickMeliCode");
-            txtNameSick.DataBindings.Add("Text", objDataViewing, "SickFName");
-            txtFamilSick.DataBindings.Add("Text", objDataViewing, "SickLName");
-            cmbSickType.DataBindings.Add("Text", objDataViewing, "SickSex");
-            txtSickYear.DataBindings.Add("Text", objDataViewing, "SickYear");
-            cmbTypePolicy.DataBindings.Add("Text", objDataViewing, "SickPolicyType");
-            txtPolicyNum.DataBindings.Add("Text", objDataViewing, "SickPolicyNum");
-            txtAccessCodeDrug.DataBindings.Add("Text", objDataViewing, "AccessCodeDrug");
-            txtNumberDrug.DataBindings.Add("Text", objDataViewing, "SickNumDrug");
+            txtMeliCode.DataBindings.Add("Text", objSickDataView, "SickMeliCode");
+            txtNameSick.DataBindings.Add("Text", objSickDataView, "SickFName");
+            txtFamilSick.DataBindings.Add("Text", objSickDataView, "SickLName");
+            cmbSickType.DataBindings.Add("Text", objSickDataView, "SickSex");
+            txtSickYear.DataBindings.Add("Text", objSickDataView, "SickYear");
+            cmbTypePolicy.DataBindings.Add("Text", objSickDataView, "SickPolicyType");
+            txtPolicyNum.DataBindings.Add("Text", objSickDataView, "SickPolicyNum");
+            txtAccessCodeDrug.DataBindings.Add("Text", objSickDataView, "AccessCodeDrug");
+            txtNumberDrug.DataBindings.Add("Text", objSickDataView, "SickNumDrug");
         }
 
         private void label3_Click(object sender, EventArgs e)
@@ -450,7 +449,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnNewSick_Click(object sender, EventArgs e)
         {
             Cleantxt();
             btnSaveSick.Enabled = true;
@@ -504,8 +503,8 @@ namespace WindowsFormsApplication1
                 return;
             if (sick.AddSick(SickMeliCode, SickFName, SickLName, SickSex, SickYear, SickPolicyType, SickPolicyNum, AccesscodeDrug, SickNumDrug))
             {
-                FillDataSetAndViewing();
-                BindFielding();
+                FillSickDataSetAndView();
+                BindSickFields();
             }
 
             // Each save also reduces stock, so saving is turned off until New is pressed again.
@@ -519,8 +518,8 @@ namespace WindowsFormsApplication1
             // Save and update start disabled. Save is enabled by New, and update only after a
             // search finds a row.
             btnSaveSick.Enabled = false;
-            FillDataSetAndViewing();
-            BindFielding();
+            FillSickDataSetAndView();
+            BindSickFields();
             btnUpdteSick.Enabled = false;
         }
 
@@ -530,25 +529,25 @@ namespace WindowsFormsApplication1
             switch (cmbSearchSick.SelectedIndex)
             {
                 // Cases 0 to 6 follow the order of the items in cmbSearchSick.
-                case 0: objDataViewing.Sort = "SickMeliCode"; break;
-                case 1: objDataViewing.Sort = "SickFname"; break;
-                case 2: objDataViewing.Sort = "SickLname"; break;
-                case 3: objDataViewing.Sort = "SickSex"; break;
-                case 4: objDataViewing.Sort = "SickYear"; break;
-                case 5: objDataViewing.Sort = "SickPolicyType"; break;
-                case 6: objDataViewing.Sort = "SickPolicyNum"; break;
-                case 7: objDataViewing.Sort = "AccessCodeDrug"; break;
-                case 8: objDataViewing.Sort = "SickNumDrug"; break;
+                case 0: objSickDataView.Sort = "SickMeliCode"; break;
+                case 1: objSickDataView.Sort = "SickFname"; break;
+                case 2: objSickDataView.Sort = "SickLname"; break;
+                case 3: objSickDataView.Sort = "SickSex"; break;
+                case 4: objSickDataView.Sort = "SickYear"; break;
+                case 5: objSickDataView.Sort = "SickPolicyType"; break;
+                case 6: objSickDataView.Sort = "SickPolicyNum"; break;
+                case 7: objSickDataView.Sort = "AccessCodeDrug"; break;
+                case 8: objSickDataView.Sort = "SickNumDrug"; break;
             }
             int intIndex = -1;
             // Find searches only the Sort column, so the criterion must be applied first. With
             // nothing selected, the earlier Sort stays in effect; with none yet, one is asked for.
-            if (objDataViewing.Sort == "")
+            if (objSickDataView.Sort == "")
             {
                 MessageBox.Show("شرایط جستجو را وارد کنید", "جستجو");
                 return;
             }
-            intIndex = objDataViewing.Find(txtSearchSick.Text);
+            intIndex = objSickDataView.Find(txtSearchSick.Text);
             if (intIndex == -1)
             {
 
@@ -560,7 +559,7 @@ namespace WindowsFormsApplication1
                 MessageBox.Show("رکورد مورد نطر پیدا شد", "جستجو");
                 // The index comes from the sorted view the CurrencyManager tracks, so it moves the
                 // bound fields to the found row.
-                objCurrencyManagering.Position = intIndex;
+                objSickCurrencyManager.Position = intIndex;
                 cmbSearchSick.Text = "";
                 txtSearchSick.Text = "";
                 btnUpdteSick.Enabled = true;
@@ -570,16 +569,16 @@ namespace WindowsFormsApplication1
         {
             
 
-            int intPosittion;
+            int intPosition;
             SqlCommand objCommand = new SqlCommand();
             
             // The position is saved before the view is rebuilt, because the new CurrencyManager
             // resets to the first row.
-            intPosittion = objCurrencyManagering.Position;
-            string sort = objDataViewing.Sort;
-            object meliCode = ((DataRowView)objCurrencyManagering.Current).Row["SickMeliCode", DataRowVersion.Original];
+            intPosition = objSickCurrencyManager.Position;
+            string sort = objSickDataView.Sort;
+            object meliCode = ((DataRowView)objSickCurrencyManager.Current).Row["SickMeliCode", DataRowVersion.Original];
             
-            objCommand.Connection = objConnecting;
+            objCommand.Connection = objSickConnection;
             // The row changed is the one whose national code was loaded, and the text box gives
             // its new code.
             objCommand.CommandText = "UPDATE DrugSick SET SickMeliCode=@NewSickMeliCode" +
@@ -596,7 +595,7 @@ namespace WindowsFormsApplication1
             objCommand.CommandType = CommandType.Text;
             // The boxes stay bound to the previous view here, so they still hold the edited values
             // used as parameters.
-            FillDataSetAndViewing();
+            FillSickDataSetAndView();
 
             objCommand.Parameters.AddWithValue("@SickMeliCode", meliCode);
             objCommand.Parameters.AddWithValue("@NewSickMeliCode", txtMeliCode.Text);
@@ -612,7 +611,7 @@ namespace WindowsFormsApplication1
 
             try
             {
-                objConnecting.Open();
+                objSickConnection.Open();
                 objCommand.ExecuteNonQuery();
             }
             catch (SqlException ex)
@@ -622,31 +621,31 @@ namespace WindowsFormsApplication1
             }
             finally
             {
-                objConnecting.Close();
+                objSickConnection.Close();
             }
             // The view is reloaded, with the search's Sort, and rebound so the form shows what the
             // database now holds.
-            FillDataSetAndViewing();
-            objDataViewing.Sort = sort;
-            BindFielding();
-            objCurrencyManagering.Position = intPosittion;
+            FillSickDataSetAndView();
+            objSickDataView.Sort = sort;
+            BindSickFields();
+            objSickCurrencyManager.Position = intPosition;
             MessageBox.Show("مشخصات  رکورد به هنگام سازی شد", "ویرایش");
        
         }
 
         public bool UpdateDrugDefinition()
         {
-            SqlCommand objCommandDraming = new SqlCommand();
+            SqlCommand cmdUpdate = new SqlCommand();
 
             
-            objCommandDraming.Connection = objConnection;
-            objCommandDraming.CommandText = "UPDATE DrugDefinition SET AccessCodeDrug=@AccessCodeDrug , Stock=@Stock" +
+            cmdUpdate.Connection = objConnection;
+            cmdUpdate.CommandText = "UPDATE DrugDefinition SET AccessCodeDrug=@AccessCodeDrug , Stock=@Stock" +
                                      " WHERE AccessCodeDrug = @AccessCodeDrug ";
 
-            objCommandDraming.CommandType = CommandType.Text;
-            // The typed quantity is kept in aa while the box is temporarily bound to the drug
-            // view's Stock column.
-            string aa = txtNumberDrug.Text;
+            cmdUpdate.CommandType = CommandType.Text;
+            // The typed quantity is kept in old_num while the box is temporarily bound to the
+            // drug view's Stock column.
+            string old_num = txtNumberDrug.Text;
             txtNumberDrug.Text = "";
             FillDataSetAndView();
             // The view is moved to the typed drug, so the Stock read below is that drug's.
@@ -658,10 +657,10 @@ namespace WindowsFormsApplication1
             txtNumberDrug.DataBindings.Add("Text", objDataView, "Stock");
             // This is the stock left after dispensing. For example, Stock 50 with 8 typed gives
             // 42, which is written back. A drug that is not there has no stock.
-            int Inventose = (drugPosition == -1 ? 0 : int.Parse(txtNumberDrug.Text)) - int.Parse(aa);
+            int inventory = (drugPosition == -1 ? 0 : int.Parse(txtNumberDrug.Text)) - int.Parse(old_num);
                 // Zero or less means the amount meets or exceeds stock, so the box is set to 0 and
                 // staff are warned. Less than zero is not dispensed.
-                if (Inventose <= 0)
+                if (inventory <= 0)
                 {
                     txtNumberDrug.Text = "0";
                     MessageBox.Show("دارویی با این شماره دسترسی در دپارتمان داروخانه موجودی ندارد", "داروخانه");
@@ -670,18 +669,18 @@ namespace WindowsFormsApplication1
                 // The typed quantity is put back into the box, bound again to the patient view,
                 // after the stock read.
                 txtNumberDrug.DataBindings.Clear();
-                txtNumberDrug.DataBindings.Add("Text", objDataViewing, "SickNumDrug");
-                txtNumberDrug.Text = aa;
-                if (Inventose < 0)
+                txtNumberDrug.DataBindings.Add("Text", objSickDataView, "SickNumDrug");
+                txtNumberDrug.Text = old_num;
+                if (inventory < 0)
                     return false;
 
-                objCommandDraming.Parameters.AddWithValue("@Stock", Inventose);
-                objCommandDraming.Parameters.AddWithValue("@AccesscodeDrug", txtAccessCodeDrug.Text);     
+                cmdUpdate.Parameters.AddWithValue("@Stock", inventory);
+                cmdUpdate.Parameters.AddWithValue("@AccesscodeDrug", txtAccessCodeDrug.Text);     
 
             try
             {
                 objConnection.Open();
-                objCommandDraming.ExecuteNonQuery();
+                cmdUpdate.ExecuteNonQuery();
             }
             finally
             {
