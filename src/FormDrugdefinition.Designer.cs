@@ -325,7 +325,7 @@ namespace WindowsFormsApplication1
             this.btnsave.TabIndex = 22;
             this.btnsave.Text = "ذخیره ";
             this.btnsave.UseVisualStyleBackColor = true;
-            this.btnsave.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnsave.Click += new System.EventHandler(this.btnsave_Click);
             // 
             // txtStock
             // 
@@ -335,7 +335,7 @@ namespace WindowsFormsApplication1
             this.txtStock.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtStock.Size = new System.Drawing.Size(100, 20);
             this.txtStock.TabIndex = 23;
-            this.txtStock.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.txtStock.TextChanged += new System.EventHandler(this.txtStock_TextChanged);
             // 
             // label2
             // 

@@ -12,21 +12,21 @@ namespace WindowsFormsApplication1
         /// Column names here are the binding keys used in BindFields and the sort keys used in the
         /// search, so renaming one means changing all three places.
         /// </summary>
-        const string _ComandText = "SELECT LatinDrug,ShortDrug,PersionDrug,AccessCodeDrug,ExchangeUnit,Price,Drugform,Stock FROM DrugDefinition";
+        const string _CommandText = "SELECT LatinDrug,ShortDrug,PersionDrug,AccessCodeDrug,ExchangeUnit,Price,Drugform,Stock FROM DrugDefinition";
        
         SqlConnection objConnection;
         SqlDataAdapter objDataAdapter;
         DataSet objDataSet = new DataSet();
         DataView objDataView;
         CurrencyManager objCurrencyManager;
-        DrugStore Drug = new DrugStore();
+        DrugStore drug = new DrugStore();
 
         public FormDrugdefinition()
         {
             // The adapter opens and closes this connection itself during Fill, so it is left
             // closed between calls.
             objConnection = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
-            objDataAdapter = new SqlDataAdapter(_ComandText, objConnection);
+            objDataAdapter = new SqlDataAdapter(_CommandText, objConnection);
             InitializeComponent();
            
         }
@@ -192,7 +192,7 @@ namespace WindowsFormsApplication1
        
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnsave_Click(object sender, EventArgs e)
         {
             string LatinDrug = txtDrugdefinition.Text;
             string ShortDrug = txtShortDefinition.Text;
@@ -204,7 +204,7 @@ namespace WindowsFormsApplication1
             Drugform = cmbDrugform.Text;
 
             // Once saved, save is off until the next new drug, and the view is reloaded with it.
-            if (Drug.AddDrug(LatinDrug, ShortDrug, PersionDrug, AccessCodeDrug, ExchangeUnit, Price, Drugform))
+            if (drug.AddDrug(LatinDrug, ShortDrug, PersionDrug, AccessCodeDrug, ExchangeUnit, Price, Drugform))
             {
                 btnsave.Enabled = false;
                 FillDataSetAndView();
@@ -262,7 +262,7 @@ namespace WindowsFormsApplication1
         }
         #endregion
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txtStock_TextChanged(object sender, EventArgs e)
         {
           
         }
