@@ -10,7 +10,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Each instance holds its own connection, which is opened only for the insert.
         /// </summary>
-        SqlConnection objConnect = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
+        SqlConnection objConnection = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
         /// <summary>
         /// Every value arrives as a string. AddWithValue sends them as text, and SQL Server
         /// converts them to the column types. Returns whether the purchase was saved.
@@ -20,7 +20,7 @@ namespace WindowsFormsApplication1
             try
             {
                 SqlCommand objCommand = new SqlCommand();
-                objCommand.Connection = objConnect;
+                objCommand.Connection = objConnection;
                 objCommand.CommandText = "INSERT INTO DrugSelling (DrugSeller,AccessCodeDrug,DrugTotalBuy,DrugFactorNum,DrugFactorDate,AccessCodeSell,DrugBuyAmount) VALUES(@DrugSeller,@AccessCodeDrug,@DrugTotalBuy,@DrugFactorNum,@DrugFactorDate,@AccessCodeSell,@DrugBuyAmount)";
                 objCommand.Parameters.AddWithValue("@DrugSeller", DrugSellerV);
                 objCommand.Parameters.AddWithValue("@AccessCodeDrug", AccessCodeDrugV);
@@ -31,7 +31,7 @@ namespace WindowsFormsApplication1
                 objCommand.Parameters.AddWithValue("@DrugBuyAmount", DrugBuyAmountV);
 
 
-                objConnect.Open();
+                objConnection.Open();
                 objCommand.ExecuteNonQuery();
                 MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
                 return true;
@@ -46,7 +46,7 @@ namespace WindowsFormsApplication1
             }
             finally
             {
-                objConnect.Close();
+                objConnection.Close();
             }
             return false;
         }

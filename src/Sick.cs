@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1
     }
     class DrugSick : Sick
     {
-        SqlConnection objConnecting = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
+        SqlConnection objConnection = new SqlConnection("server=(local);database=Drug;Integrated Security=True");
         /// <summary>
         /// Inserts one DrugSick row. All values arrive as strings, and SQL Server converts them to
         /// the column types. Returns whether the row was saved.
@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
             try
             {
                 SqlCommand cmdReg = new SqlCommand();
-                cmdReg.Connection = objConnecting;
+                cmdReg.Connection = objConnection;
                 cmdReg.CommandText = "insert into DrugSick (SickMeliCode,SickFName,SickLName,SickSex,SickYear,SickPolicyType,SickPolicyNum,AccessCodeDrug,SickNumDrug) values(@SickMeliCode,@SickFName,@SickLName,@SickSex,@SickYear,@SickPolicyType,@SickPolicyNum,@AccessCodeDrug,@SickNumDrug)";
 
                 cmdReg.Parameters.AddWithValue("@SickMeliCode", SickMeliCodeV);
@@ -35,7 +35,7 @@ namespace WindowsFormsApplication1
                 cmdReg.Parameters.AddWithValue("@AccessCodeDrug", AccessCodeDrugV);
                 cmdReg.Parameters.AddWithValue("@SickNumDrug", SickNumDrugV);
 
-                objConnecting.Open();
+                objConnection.Open();
                 cmdReg.ExecuteNonQuery();
                 MessageBox.Show("اطلاعات ذخیره شد", "ذخیره سازی");
                 return true;
@@ -50,7 +50,7 @@ namespace WindowsFormsApplication1
             }
             finally
             {
-                objConnecting.Close();
+                objConnection.Close();
             }
             return false;
         }
